@@ -1,8 +1,9 @@
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
 namespace ModuloDeInventario {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
