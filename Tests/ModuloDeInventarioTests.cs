@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.IO;
 using System.Data.Entity.Core;
 using System.Data.Entity.Core.EntityClient;
 using System.Linq;
@@ -60,7 +61,7 @@ public class ModuloDeInventarioTests
     public void ProgramSettingsPointAtThisMachine()
     {
         // Mono reads Settings from the entry assembly's config, so the program runs as its own process.
-        var start = new ProcessStartInfo("mono", AppDomain.CurrentDomain.BaseDirectory + "Example.exe") { UseShellExecute = false, RedirectStandardOutput = true };
+        var start = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Example.exe")) { UseShellExecute = false, RedirectStandardOutput = true };
         string output = Process.Start(start).StandardOutput.ReadToEnd();
         Assert.Contains("ContabilidadConnectionString: server=127.0.0.1;database=Contabilidad;", output);
         Assert.Contains("BibliotecaDBConnectionString: server=127.0.0.1;database=BibliotecaDB;", output);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 
 namespace SIF_2.DataLayer
@@ -79,9 +79,9 @@ namespace SIF_2.DataLayer
             }
             foreach(string c in SqlComands)
             {
-                // All inserts are joined with spaces into one text and sent in a single
+                // All inserts are joined with "; " into one batch and sent in a single
                 // ExecuteStoreCommand call, so every row travels in one round trip.
-                MultipleComands = MultipleComands + " "+c ;
+                MultipleComands = MultipleComands + "; "+c ;
             }
             // An empty sequence leaves the command text empty; that empty text is still passed to
             // ExecuteStoreCommand.
