@@ -43,6 +43,6 @@ class Program
         context.Usuarios.AddObject(usuario);
         context.SaveChanges();
         usuario = new ContabilidadEntities().Usuarios.Single(u => u.Usuario == usuario.Usuario);
-        Console.WriteLine("{0}: modulo {1}, privilegio {2}, que tienen {3} usuarios", usuario.Usuario, usuario.UsuarioM.Modulo, usuario.UsuarioP.Privilegio, usuario.UsuarioP.Usuarios.Count);
+        Console.WriteLine("{0}: modulo {1}, privilegio {2} (con {3} usuarios)", usuario.Usuario, usuario.UsuarioM.Modulo, usuario.UsuarioP.Privilegio, usuario.UsuarioP.Usuarios.Count);
     }
 }
