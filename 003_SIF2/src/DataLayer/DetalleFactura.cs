@@ -83,10 +83,12 @@ namespace SIF_2.DataLayer
                 // ExecuteStoreCommand call, so every row travels in one round trip.
                 MultipleComands = MultipleComands + "; "+c ;
             }
-            // An empty sequence leaves the command text empty; that empty text is still passed to
-            // ExecuteStoreCommand.
-            ContabilidadEntities context = new ContabilidadEntities();
-            context.ExecuteStoreCommand(MultipleComands, Parametros.ToArray());
+            // An empty sequence has no rows to insert, so no command is sent.
+            if (SqlComands.Count == 0) return;
+            using (ContabilidadEntities context = new ContabilidadEntities())
+            {
+                context.ExecuteStoreCommand(MultipleComands, Parametros.ToArray());
+            }
         }
 
         public IEnumerable<DetalleFacturas> getDetalles(int id)
