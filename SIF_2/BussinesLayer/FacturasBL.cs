@@ -6,16 +6,11 @@ namespace SIF_2.BussinesLayer
     {
         /*Se declara una clase del tipo ContabilidadEntities.*/
         private ContabilidadEntities ObjContext = new ContabilidadEntities();
-        /// <summary>
-        /// The new Facturas is replaced by whatever getFactura returns for this id.
-        /// </summary>
         public Facturas getFacturas(int pIdFactura)
         {
             /*Método que retorna una factura utilizando como referencia el id.*/
-            Facturas f = new Facturas();
             DataLayer.DAFacturas l = new DataLayer.DAFacturas();
-            f = l.getFactura(pIdFactura);
-            return f;
+            return l.getFactura(pIdFactura);
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace SIF_2.DataLayer
                 Parametros.Add(c.IdFactura);
                 // A null product id is sent as an empty string in its slot, so the parameter array
                 // keeps one value per placeholder.
-                Parametros.Add((object)c.IdProducto ?? string.Empty);
+                Parametros.Add(c.IdProducto ?? string.Empty);
                 Parametros.Add(c.Cantidad);
                 Parametros.Add(c.Importe);
             }
@@ -96,13 +96,11 @@ namespace SIF_2.DataLayer
             /*Método que retorna un IEnumerable del tipo DetalleFacturas para mostrar en un control DatagridView
              el detalle de una factura.
              */
-            IEnumerable<DetalleFacturas> detalles;
             // AsEnumerable keeps the query deferred, so it runs against ObjContext only when the
             // caller enumerates the result.
-            detalles = (from d in ObjContext.DetalleFacturas
-                        where d.IdFactura == id
-                        select d).AsEnumerable();
-            return detalles;
+            return (from d in ObjContext.DetalleFacturas
+                    where d.IdFactura == id
+                    select d).AsEnumerable();
         }
     }
 }
