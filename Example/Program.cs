@@ -8,7 +8,7 @@ using SIF_2;
 using SIF_2.BussinesLayer;
 using SIF_2.DataLayer;
 
-// Runs each job of the program on sample data and prints what came back.
+// Runs each operation of the library on sample data and prints what came back.
 class Program
 {
     static void Main()
